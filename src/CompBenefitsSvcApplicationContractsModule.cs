@@ -2,7 +2,6 @@ using Volo.Abp.Application;
 using Volo.Abp.Authorization;
 using Volo.Abp.FluentValidation;
 using Volo.Abp.Modularity;
-using Volo.Abp.Validation;
 
 namespace ZENVELIX.CompBenefitsSvc;
 

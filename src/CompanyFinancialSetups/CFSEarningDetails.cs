@@ -1,5 +1,4 @@
 using ZENVELIX.CompBenefitsSvc.Earnings;
-using ZENVELIX.CompBenefitsSvc.Shared;
 
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups

@@ -6,7 +6,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashmentLedgers
 {
     public class CreateLeaveEncashmentLedgerDto
     {
-        public IdMultiLingualNamesDict LeaveDetails { get; set; }
+        public LeavePaymentLedgers.IdNameMultilingualDict LeaveDetails { get; set; }
         /// <summary>
         /// A uint, so it accepts whole, non-negative days only. The compute request uses a decimal
         /// NoOfDays.

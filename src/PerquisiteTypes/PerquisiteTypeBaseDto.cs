@@ -2,7 +2,6 @@ using Volo.Abp.Application.Dtos;
 using ZENVELIX.CompBenefitsSvc.Base;
 using ZENVELIX.Common.Enums.Shared;
 using ZENVELIX.Common.Objects.Shared;
-using ZENVELIX.Common.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.PerquisiteTypes
 {

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.AnnualLeaveSettlements;
+
+public class DateDuo
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyAccounts;
+
+public class CurrencyDefinition
+{
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns;
+
+public enum PayrollCategoryEnum
+{
+}
+
+public class PaymentOptionsResolvedEntity
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns.PayRuns.PaymentReleaseBatches;
+
+public class PaymentReleaseBatchDto
+{
+}

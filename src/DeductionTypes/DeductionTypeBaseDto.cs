@@ -1,0 +1,6 @@
+using ZENVELIX.CompBenefitsSvc.Base;
+
+namespace ZENVELIX.CompBenefitsSvc.DeductionTypes;
+
+public class DeductionTypeBaseDto : TypeBaseDto {
+}

@@ -1,0 +1,6 @@
+using ZENVELIX.CompBenefitsSvc.Base;
+
+namespace ZENVELIX.CompBenefitsSvc.EarningTypes;
+
+public class EarningTypeBaseDto : TypeBaseDto {
+}

@@ -1,0 +1,6 @@
+using Volo.Abp.Application.Dtos;
+
+namespace ZENVELIX.CompBenefitsSvc.Earnings;
+
+public class EarningBaseDto : EntityDto<Guid> {
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeeOffboardings.Ledgers;
+
+public class OffboardEligibilityDto
+{
+}
+
+public class EmployeeExitLedgerEntityDto
+{
+}

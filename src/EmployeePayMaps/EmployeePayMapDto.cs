@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeePayMaps;
+
+public class EmployeePayMapDto
+{
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.ErpIntegrationDetails;
+
+public class ErpIntegrationDetailListDto
+{
+}
+
+public class GetErpIntegrationDetailListFilterDto
+{
+}

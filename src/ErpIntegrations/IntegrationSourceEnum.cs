@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.ErpIntegrations;
+
+public enum IntegrationSourceEnum
+{
+}

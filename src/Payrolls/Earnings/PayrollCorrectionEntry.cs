@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.Payrolls.Earnings;
+
+public class PayrollCorrectionEntry
+{
+}
