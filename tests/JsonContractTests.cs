@@ -131,6 +131,7 @@ public class JsonContractTests
             messages[i].MessageDateTime = new DateTime(2026, 12, 1, 8, i, 0, DateTimeKind.Utc);
         }
 
+        var receivedMessages = new List<IMessageHeader>();
         foreach (var sent in messages)
         {
             var json = JsonSerializer.Serialize(sent, sent.GetType());
@@ -139,8 +140,9 @@ public class JsonContractTests
             Assert.Equal((sent.TenantId, sent.MessageId, sent.AppService, sent.EventType, sent.MessageDateTime),
                 (received.TenantId, received.MessageId, received.AppService, received.EventType, received.MessageDateTime));
             Assert.Equal(json, JsonSerializer.Serialize(received, sent.GetType()));
+            receivedMessages.Add(received);
         }
-        var payment = (LeaveEncashmentPaymentStatusUpdatedEto)JsonSerializer.Deserialize(JsonSerializer.Serialize(messages[3], messages[3].GetType()), messages[3].GetType())!;
+        var payment = (LeaveEncashmentPaymentStatusUpdatedEto)receivedMessages[3];
         Assert.Equal(ledgerIds, payment.LeaveEncashmentIds);
         Assert.Equal("000123", payment.PaymentDetails.ChequeNo);
 
