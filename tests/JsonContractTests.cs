@@ -67,24 +67,33 @@ public class JsonContractTests
     }
 
     [Fact]
-    public void Job3_CfsEarningsResponseWrappers_KeepTheirKeyUnderCamelCase()
+    public void Job3_CfsEarningsResponseWrappers_KeepTheirKeyAndResponseUnderCamelCase()
     {
-        const string withKey = """{"EarningsResponseDTO":{}}""";
-
-        Assert.NotNull(JsonSerializer.Deserialize<CFSEarningsResponseWrapper>(withKey, CamelCase)!.EarningsResponseDTO);
-        Assert.NotNull(JsonSerializer.Deserialize<CFSEarningsResponseWrapperDto>(withKey, CamelCase)!.EarningsResponseDTO);
-        Assert.NotNull(JsonSerializer.Deserialize<CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto>(withKey, CamelCase)!.EarningsResponseDTO);
-        Assert.Null(JsonSerializer.Deserialize<CFSEarningsResponseWrapper>("{}", CamelCase)!.EarningsResponseDTO);
-        Assert.Null(JsonSerializer.Deserialize<CFSEarningsResponseWrapperDto>("{}", CamelCase)!.EarningsResponseDTO);
-        Assert.Null(JsonSerializer.Deserialize<CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto>("{}", CamelCase)!.EarningsResponseDTO);
-
-        var written = new[]
+        const string both = """{"EarningsResponseDTO":{"earningTypes":{},"earnings":{}}}""";
+        const string earningOnly = """{"EarningsResponseDTO":{"earnings":{}}}""";
+        var wrappers = new (Func<string, CFSEarningsResponseDTO?> Read, Func<CFSEarningsResponseDTO?, string> Write)[]
         {
-            JsonSerializer.Serialize(new CFSEarningsResponseWrapper { EarningsResponseDTO = new() }, CamelCase),
-            JsonSerializer.Serialize(new CFSEarningsResponseWrapperDto { EarningsResponseDTO = new() }, CamelCase),
-            JsonSerializer.Serialize(new CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto { EarningsResponseDTO = new() }, CamelCase),
+            (json => JsonSerializer.Deserialize<CFSEarningsResponseWrapper>(json, CamelCase)!.EarningsResponseDTO,
+                response => JsonSerializer.Serialize(new CFSEarningsResponseWrapper { EarningsResponseDTO = response! }, CamelCase)),
+            (json => JsonSerializer.Deserialize<CFSEarningsResponseWrapperDto>(json, CamelCase)!.EarningsResponseDTO,
+                response => JsonSerializer.Serialize(new CFSEarningsResponseWrapperDto { EarningsResponseDTO = response }, CamelCase)),
+            (json => JsonSerializer.Deserialize<CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto>(json, CamelCase)!.EarningsResponseDTO,
+                response => JsonSerializer.Serialize(new CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto { EarningsResponseDTO = response }, CamelCase)),
         };
-        Assert.All(written, json => Assert.Equal(withKey, json));
+
+        foreach (var (read, write) in wrappers)
+        {
+            var full = read(both)!;
+            Assert.NotNull(full.EarningTypes);
+            Assert.NotNull(full.Earnings);
+            Assert.Equal(both, write(full));
+
+            var partial = read(earningOnly)!;
+            Assert.Null(partial.EarningTypes);
+            Assert.NotNull(partial.Earnings);
+
+            Assert.Null(read("{}"));
+        }
     }
 
     [Fact]

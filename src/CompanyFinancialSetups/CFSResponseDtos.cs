@@ -12,6 +12,6 @@ public class EarningResponseDto
 {
 }
 
-public class CFSEarningsResponseDTO
+public class CFSEarningsResponseDTO : CFSEarningDetails
 {
 }
