@@ -71,10 +71,10 @@ public class JsonContractTests
     {
         const string both = """{"EarningsResponseDTO":{"earningTypes":{},"earnings":{}}}""";
         const string earningOnly = """{"EarningsResponseDTO":{"earnings":{}}}""";
-        var wrappers = new (Func<string, CFSEarningsResponseDTO?> Read, Func<CFSEarningsResponseDTO?, string> Write)[]
+        var wrappers = new (Func<string, CFSEarningsResponseDTO?> Read, Func<CFSEarningsResponseDTO, string> Write)[]
         {
             (json => JsonSerializer.Deserialize<CFSEarningsResponseWrapper>(json, CamelCase)!.EarningsResponseDTO,
-                response => JsonSerializer.Serialize(new CFSEarningsResponseWrapper { EarningsResponseDTO = response! }, CamelCase)),
+                response => JsonSerializer.Serialize(new CFSEarningsResponseWrapper { EarningsResponseDTO = response }, CamelCase)),
             (json => JsonSerializer.Deserialize<CFSEarningsResponseWrapperDto>(json, CamelCase)!.EarningsResponseDTO,
                 response => JsonSerializer.Serialize(new CFSEarningsResponseWrapperDto { EarningsResponseDTO = response }, CamelCase)),
             (json => JsonSerializer.Deserialize<CompanyFinancialSetups.CFSEarningTypes.CFSEarningsResponseWrapperDto>(json, CamelCase)!.EarningsResponseDTO,
