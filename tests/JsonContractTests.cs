@@ -69,8 +69,8 @@ public class JsonContractTests
     [Fact]
     public void Job3_CfsEarningsResponseWrappers_KeepTheirKeyAndResponseUnderCamelCase()
     {
-        const string both = """{"EarningsResponseDTO":{"earningTypes":{},"earnings":{}}}""";
-        const string earningOnly = """{"EarningsResponseDTO":{"earnings":{}}}""";
+        const string both = """{"EarningsResponseDTO":{"earningTypes":{"_id":"0b7c2a8e-1f3d-4c55-9e21-3a6f0d4b8c11","name":{"en":"Allowances"},"shortCode":"ALW"},"earnings":{"_id":"5e6f7a8b-9c0d-4e1f-8a2b-3c4d5e6f7a80","name":{"en":"Housing"},"shortCode":"HRA"}}}""";
+        const string earningOnly = """{"EarningsResponseDTO":{"earnings":{"shortCode":"HRA"}}}""";
         var wrappers = new (Func<string, CFSEarningsResponseDTO?> Read, Func<CFSEarningsResponseDTO, string> Write)[]
         {
             (json => JsonSerializer.Deserialize<CFSEarningsResponseWrapper>(json, CamelCase)!.EarningsResponseDTO,
@@ -84,13 +84,12 @@ public class JsonContractTests
         foreach (var (read, write) in wrappers)
         {
             var full = read(both)!;
-            Assert.NotNull(full.EarningTypes);
-            Assert.NotNull(full.Earnings);
+            Assert.Equal("ALW", full.EarningTypes!.ShortCode);
             Assert.Equal(both, write(full));
 
             var partial = read(earningOnly)!;
             Assert.Null(partial.EarningTypes);
-            Assert.NotNull(partial.Earnings);
+            Assert.Equal("HRA", partial.Earnings!.ShortCode);
 
             Assert.Null(read("{}"));
         }

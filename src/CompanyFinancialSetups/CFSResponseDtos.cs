@@ -1,14 +1,16 @@
+using ZENVELIX.CompBenefitsSvc.LeaveEncashmentLedgers;
+
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups;
 
 public class SalaryComponentProjectionDto
 {
 }
 
-public class EarningTypeResponseDto
+public class EarningTypeResponseDto : EarningTypeInfo
 {
 }
 
-public class EarningResponseDto
+public class EarningResponseDto : EarningInfo
 {
 }
 
