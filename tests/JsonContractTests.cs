@@ -96,7 +96,7 @@ public class JsonContractTests
     }
 
     [Fact]
-    public void Job4_PayrollEarning_LeavesHoldPayDetailOutOnlyWhenNull()
+    public void Job4_PayrollRecords_KeepComponentNamesAndLeaveHoldPayDetailOutOnlyWhenNull()
     {
         var payroll = new PayrollDto
         {
@@ -112,6 +112,15 @@ public class JsonContractTests
         Assert.False(earnings[0]!.AsObject().ContainsKey("HoldPayDetail"));
         Assert.Equal(1000m, earnings[0]!["NetPeyableAmount"]!.GetValue<decimal>());
         Assert.Empty(earnings[1]!["HoldPayDetail"]!["Earnings"]!.AsArray());
+
+        var received = JsonSerializer.Deserialize<PayrollDto>("""
+            {"Benefits":[{"Benefit":{"Name":{"en":{}},"NameInPayslip":{"ar":{}},"ShortCode":"CAR"}}],
+             "SocialInsurance":[{"Insurance":{"Name":{"en":{}},"NameInPayslip":{"ar":{}},"ShortCode":"GOSI"}}]}
+            """)!;
+        var benefit = received.Benefits.Single().Benefit;
+        var insurance = received.SocialInsurance.Single().Insurance;
+        Assert.Equal(("CAR", "en", "ar"), (benefit.ShortCode, benefit.Name.Keys.Single(), benefit.NameInPayslip.Keys.Single()));
+        Assert.Equal(("GOSI", "en", "ar"), (insurance.ShortCode, insurance.Name.Keys.Single(), insurance.NameInPayslip.Keys.Single()));
     }
 
     [Fact]

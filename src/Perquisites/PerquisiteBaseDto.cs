@@ -6,16 +6,16 @@ using ZENVELIX.Common.Objects.Shared;
 namespace ZENVELIX.CompBenefitsSvc.Perquisites
 {
     /// <summary>
-    /// Name, NameInPayslip and ShortCode have private setters, so callers cannot assign them, and a
-    /// serializer fills them only if it can reach private setters.
+    /// Name, NameInPayslip and ShortCode have public setters, so a serializer fills them when a
+    /// payroll record is read back.
     /// </summary>
     public class PerquisiteBaseDto : EntityDto<Guid>
     {
-        public Dictionary<string, NameProperty> Name { get; private set; }
+        public Dictionary<string, NameProperty> Name { get; set; }
        
-        public Dictionary<string, NameProperty> NameInPayslip { get; private set; }
+        public Dictionary<string, NameProperty> NameInPayslip { get; set; }
        
-        public string ShortCode { get; private set; }
+        public string ShortCode { get; set; }
 
     
        

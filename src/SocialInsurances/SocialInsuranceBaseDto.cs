@@ -6,10 +6,10 @@ using ZENVELIX.Common.Objects.Shared;
 namespace ZENVELIX.CompBenefitsSvc.SocialInsurances;
 
 /// <summary>
-/// Private setters mean code outside this class cannot assign these values directly.
+/// Public setters, so a serializer fills these values when a payroll record is read back.
 /// </summary>
 public class SocialInsuranceBaseDto : EntityDto<Guid> {
-    public Dictionary<string, NameProperty> Name { get; private set; }
-    public Dictionary<string, NameProperty> NameInPayslip { get; private set; }
-    public string ShortCode { get; private set; }
+    public Dictionary<string, NameProperty> Name { get; set; }
+    public Dictionary<string, NameProperty> NameInPayslip { get; set; }
+    public string ShortCode { get; set; }
 }
