@@ -10,7 +10,7 @@ namespace ZENVELIX.CompBenefitsSvc.AdditionalWorkingDays;
 /// <c>ComponentBreakup</c>, which itself lives in the <c>AdditionalWorkingDetailObject.Details</c>
 /// dictionary value.
 ///
-/// <para><b>Two-layer Objects convention</b> (CANONICAL-EARNING-TEMPLATE.md "Two-layer Objects Convention"):
+/// <para><b>Two-layer Objects convention</b>:
 /// this is the deliberate local exception — an ADW slab is itself a HIGH-density STAR-per-row aggregate root inside the
 /// <c>Details</c> dictionary, and embedding a whole HIGH-density Objects class (with its own multilingual
 /// bundles) inside every dictionary <b>value</b> is intentionally avoided. Instead the character is lifted
@@ -35,18 +35,17 @@ public class AdditionalWorkingDaysComponentBreakupDto
     /// </summary>
     public Guid EarningTypeId { get; set; }
 
-    /// <summary>Two-layer English cache for EarningTypeId — snapshot at write time. Requirements: 4.21.2</summary>
+    /// <summary>Two-layer English cache for EarningTypeId — snapshot at write time.</summary>
     public string? TypeCode { get; set; }
 
-    /// <summary>Resolved from <c>EarningComponentId → EarningTypeId</c> union-lookup. Requirements: 4.21.1</summary>
+    /// <summary>Resolved from <c>EarningComponentId → EarningTypeId</c> union-lookup.</summary>
     public Guid EarningNameId { get; set; }
 
-    /// <summary>Two-layer English cache for EarningNameId — snapshot at write time. Requirements: 4.21.2</summary>
+    /// <summary>Two-layer English cache for EarningNameId — snapshot at write time.</summary>
     public string? EarningNameCode { get; set; }
 
     /// <summary>
     /// Full multilingual display name for the earning name, captured at write time.
-    /// Requirements: 4.21.1
     /// </summary>
     public Dictionary<string, string>? EarningDisplayName { get; set; }
 
@@ -66,13 +65,13 @@ public class AdditionalWorkingDaysComponentBreakupDto
 /// <summary>
 /// Wire-Dto (authoring shape): one per-month slab inside the ADW result list.
 ///
-/// <para><b>Two-layer Objects convention</b> (CANONICAL-EARNING-TEMPLATE.md "Two-layer Objects Convention"):
+/// <para><b>Two-layer Objects convention</b>:
 /// CompBenefits slab calculation. An <c>AdditionalWorkingDaysMonthSlabDto</c> IS the per-month STAR slab
 /// aggregate — a wire-Dto projected 1:1 onto <c>AdditionalWorkingDaysMonthSlabObj</c> via Mapperly. Its
 /// per-earning sibling sub-list (<c>ComponentBreakup</c> — type-selection) is likewise lifted out of the
 /// slab itself: it is folded into the sibling pipe
 /// dictionary (<c>EarningCategories</c> sibling) at the single-month AWD export seam, NEVER nested per
-/// EarningType. Implements the CRITICAL-LOCK: SALARY-DEF + ADW always per-slab; never collapsed.</para>
+/// EarningType. Salary Definition and ADW are always per-slab; never collapsed.</para>
 /// </summary>
 public class AdditionalWorkingDaysMonthSlabDto
 {
@@ -106,7 +105,7 @@ public class AdditionalWorkingDaysMonthSlabDto
     public decimal? SubscriptionAmount { get; set; }
 
     /// <summary>
-    /// Per-EarningType breakup for this month slab (Requirement 4.21.1).
+    /// Per-EarningType breakup for this month slab.
     /// Null when PerDaySalaryBasedOn ≠ Salary Definition (no detailed earning breakup applies).
     /// </summary>
     [BsonIgnoreIfNull]

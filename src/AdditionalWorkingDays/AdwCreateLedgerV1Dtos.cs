@@ -19,7 +19,7 @@ public class AdwApprovalContextDto {
 }
 
 /// <summary>Source AdditionalWorkingDaysEligiblePeriod within the source.
-/// Post raw-wire {startDate,endDate}. Canonical §4.7.2.</summary>
+/// Post raw-wire {startDate,endDate}.</summary>
 public class AdwEligiblePeriodDto {
     /// <summary>
     /// Eligible ADW window from upstream. StartDate is expected to be on or before EndDate.

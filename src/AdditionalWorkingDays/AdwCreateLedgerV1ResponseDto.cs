@@ -17,7 +17,7 @@ public class CreateAdwLedgerV1ResponseDto
 
     /// <summary>
     /// True when service detected an existing LPL with same
-    /// (LeavePaymentApplicationId + SourceService + SourceModule) — Requirement 4.8.5.
+    /// (LeavePaymentApplicationId + SourceService + SourceModule).
     /// </summary>
     public bool IsIdempotentReplay { get; set; }
 
@@ -33,7 +33,6 @@ public class CreateAdwLedgerV1ResponseDto
 
     /// <summary>
     /// Source context echoed back to the caller.
-    /// Requirements: 4.7.2
     /// </summary>
     public AdwLedgerSourceDto? Source { get; set; }
 }

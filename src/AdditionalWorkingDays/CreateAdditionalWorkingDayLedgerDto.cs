@@ -31,14 +31,12 @@ public class CreateAdditionalWorkingDayLedgerDto
     /// Per-month slab breakdown.
     /// Each slab has its own MonthYear, TotalAmount, PerDaySalaryRate, CalculationType.
     /// 1 slab for single-month, N for multi-month.
-    /// Requirement #04
     /// </summary>
     public List<AdditionalWorkingDaysMonthSlabDto> AdditionalWorkingDaysDetails { get; set; } = null!;
 
     /// <summary>
     /// Supporting documents from the originating service.
     /// Persisted per-row with Name, Size, Blob path, subType.
-    /// Requirements: 4.23.2
     /// </summary>
     public ICollection<FileAttachmentObject>? Attachments { get; set; }
 

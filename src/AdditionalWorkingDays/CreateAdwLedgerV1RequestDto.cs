@@ -12,19 +12,16 @@ namespace ZENVELIX.CompBenefitsSvc.AdditionalWorkingDays;
 /// Canonical V1 ingest payload for ADW ledger creation.
 /// Mirrors reimbursement/SI LPL-row-writer pattern.
 ///
-/// Two-layer Objects convention (CANONICAL-EARNING-TEMPLATE.md "Two-layer Objects
-/// Convention"):
+/// Two-layer Objects convention:
 ///   * Raw <c>Dictionary&lt;string, object&gt;</c> ONLY at the HTTP/JSON boundary (this ingest DTO).
 ///   * Typed wire <c>*Dto</c> and persisted Objects use <c>OrgRefObj</c> / <c>OrgSummaryObj</c>
 ///     (from <c>ZENVELIX.Common.Objects.Shared</c>) — NEVER raw dictionaries inside typed Dtos.
 ///
-/// Like-for-like with the LE ingest shape (§10.6 — parity).
-/// Requirements: 4.1.4, 3.13.6, 3.13.7, 4.8.1–4.8.5, 4.21.2, 4.31.3
+/// Like-for-like with the LE ingest shape.
 /// </summary>
 public class CreateAdwLedgerV1RequestDto
 {
     // ── Identity & Idempotency ──────────────────────────────────────────────
-    // Requirements 4.1.4, 4.8.1
 
     /// <summary>
     /// External service's LeaveApplication Guid. Service-controlled idempotency key.
@@ -57,29 +54,28 @@ public class CreateAdwLedgerV1RequestDto
     public Guid SourceDocumentId { get; set; }
 
     // ── Routing ──────────────────────────────────────────────────────────────
-    // Requirement 4.1.4
 
     /// <summary>
     /// Always <see cref="LeavePaymentTypeEnum.Additional_Working_Day"/> — this endpoint serves ADW.
     /// </summary>
     public LeavePaymentTypeEnum PaymentType { get; set; } = LeavePaymentTypeEnum.Additional_Working_Day;
 
-    // ── Source lineage (placed before Ft3 fields per Requirements 4.8.1, 4.8.2) ────
+    // ── Source lineage (placed before the release fields) ───────────────────
 
     /// <summary>
-    /// LA source submission mode — drives effective CreatedByType mapping per 4.8.2.
+    /// LA source submission mode — drives effective CreatedByType mapping.
     /// SelfService (EmployeeLogin + IsSelfService=true) → Employee;
     /// TenantService+CreatedByEmployeeId → HR (AWD proxy); TenantService no employee → System; System → System.
     /// </summary>
     public SourceSubmissionModeEnum SourceSubmissionMode { get; set; }
 
-    /// <summary>LA processing mode → effective LPL.ProcessingMode (4.31.3).</summary>
+    /// <summary>LA processing mode → effective LPL.ProcessingMode.</summary>
     public LeavePaymentProcessingModeEnum LpaProcessingMode { get; set; }
 
-    /// <summary>LA approval status → LPL.SourceLpaApprovalStatus (4.8.3, preserved verbatim at creation).</summary>
+    /// <summary>LA approval status → LPL.SourceLpaApprovalStatus (preserved verbatim at creation).</summary>
     public LeavePaymentApplicationApprovalStatusEnum LpaApprovalStatus { get; set; }
 
-    /// <summary>LA record source → LPL.SourceLpaRecordSource (4.8.1).</summary>
+    /// <summary>LA record source → LPL.SourceLpaRecordSource.</summary>
     public LeavePaymentApplicationRecordSourceEnum LpaRecordSource { get; set; }
 
     /// <summary>LA application date — business date from the submission, NOT server now.</summary>
@@ -89,7 +85,7 @@ public class CreateAdwLedgerV1RequestDto
     public SourceCreatedByDto SourceCreatedBy { get; set; } = new();
 
     // ── ResumptionApplicationId + AdwEligiblePeriod + approval context ──────
-    // Requirement 4.7.2 — upstream triple identifier for resumption branch
+    // Upstream triple identifier for resumption branch
 
     /// <summary>
     /// Upstream ResumptionApplication Id — primary DB key; never discarded.
@@ -103,7 +99,7 @@ public class CreateAdwLedgerV1RequestDto
 
     /// <summary>
     /// Approval timing snapshot: AppliedOn, ApprovedOn (pair = AdditionalWorkDaysApprovalDurationInDays),
-    /// ApprovalRemarks. Canonical §4.7.2.
+    /// ApprovalRemarks.
     /// </summary>
     public AdwApprovalContextDto ApprovalContext { get; set; } = null!;
 
@@ -113,14 +109,14 @@ public class CreateAdwLedgerV1RequestDto
     /// <summary>DateSupport: expected resumption date — cycle-window anchor.</summary>
     public DateTime? ExpectedResumptionDate { get; set; }
 
-    /// <summary>Upstream AdditionalWorkingDaysEligiblePeriod — AWDee. Computed per 4.7.2 formula.</summary>
+    /// <summary>Upstream AdditionalWorkingDaysEligiblePeriod — AWDee.</summary>
     public AdwEligiblePeriodDto AdwEligiblePeriod { get; set; } = null!;
 
-    // ── Ft3 release fields (Requirement 4.13.3) ───────────────────────────────
+    // ── Release fields ───────────────────────────────────────────────────────
 
     /// <summary>
     /// Payment mode authored verbatim from the request. MUST be human-chosen —
-    /// no auto-fill from leave-type default payout method or Salary Definition feature config (4.13.4).
+    /// no auto-fill from leave-type default payout method or Salary Definition feature config.
     /// </summary>
     public LPReleaseOptionEnum ReleaseOption { get; set; }
 

@@ -12,7 +12,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 /// Mirrors <see cref="AdditionalWorkingDays.CreateAdwLedgerV1RequestDto"/> but uses LE-specific
 /// <see cref="LeaveEncashmentDetailsDto"/> and <see cref="PaymentType"/> <c>Leave_Encashment</c>.
 ///
-/// Two-layer Objects convention (CANONICAL-EARNING-TEMPLATE.md "Two-layer Objects Convention"):
+/// Two-layer Objects convention:
 ///   * Raw <c>Dictionary&lt;string, object&gt;</c> ONLY at the HTTP/JSON boundary (this ingest DTO).
 ///   * Typed wire <c>*Dto</c> and persisted Objects use <c>OrgRefObj</c> / <c>OrgSummaryObj</c>
 ///     (from <c>ZENVELIX.Common.Objects.Shared</c>) — NEVER raw dictionaries inside typed Dtos.
@@ -22,13 +22,10 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 ///     in days). It MUST be a strictly positive decimal; <c>DurationApplied &lt;= 0</c> is invalid.
 ///   * No <c>LeaveDetails</c> (EmployeeLeaveMap reference is AWD-only) and no FnF
 ///     <c>SourceSettlementContext</c>.
-///
-/// Requirements: 4.1.4, 3.13.6, 3.13.7, 4.8.1–4.8.5, 4.21.2, 4.31.3
 /// </summary>
 public class CreateLeaveEncashmentLedgerV1RequestDto
 {
     // ── Identity & Idempotency ──────────────────────────────────────────────
-    // Requirements 4.1.4, 4.8.1
 
     public Guid CompanyId { get; set; }
 
@@ -64,7 +61,6 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     public Guid SourceDocumentId { get; set; }
 
     // ── Routing ──────────────────────────────────────────────────────────────
-    // Requirement 4.1.4
 
     /// <summary>
     /// Always <see cref="LeavePaymentTypeEnum.Leave_Encashment"/> — this endpoint serves LE.
@@ -72,26 +68,26 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     /// </summary>
     public LeavePaymentTypeEnum PaymentType { get; set; } = LeavePaymentTypeEnum.Leave_Encashment;
 
-    // ── Source lineage (Requirements 4.8.1, 4.8.2) ──────────────────────────
+    // ── Source lineage ───────────────────────────────────────────────────────
 
     /// <summary>
-    /// LA source submission mode — drives effective CreatedByType mapping per 4.8.2.
+    /// LA source submission mode — drives effective CreatedByType mapping.
     /// HR_On_Behalf_Employee + HR Tenant_No_Ess → Employee; HR_On_Behalf_Employee + HR Tenant_With_Ess → HR;
     /// HR_On_Behalf_Employee + System Service_API → System; Employee_Self_Service → Employee;
     /// System_Generated → System.
     /// </summary>
     public SourceSubmissionModeEnum SourceSubmissionMode { get; set; }
 
-    /// <summary>LA processing mode → effective LPL.ProcessingMode (4.31.3).</summary>
+    /// <summary>LA processing mode → effective LPL.ProcessingMode.</summary>
     public LeavePaymentProcessingModeEnum LpaProcessingMode { get; set; }
 
-    /// <summary>LA approval status → LPL.SourceLpaApprovalStatus (4.8.3, preserved verbatim at creation).</summary>
+    /// <summary>LA approval status → LPL.SourceLpaApprovalStatus (preserved verbatim at creation).</summary>
     public LeavePaymentApplicationApprovalStatusEnum LpaApprovalStatus { get; set; }
 
-    /// <summary>LA record source → LPL.SourceLpaRecordSource (4.8.1).</summary>
+    /// <summary>LA record source → LPL.SourceLpaRecordSource.</summary>
     public LeavePaymentApplicationRecordSourceEnum LpaRecordSource { get; set; }
 
-    /// <summary>Effective LPL.RecordSource (computed per 4.8.2).</summary>
+    /// <summary>Effective LPL.RecordSource (computed).</summary>
     public LeavePaymentRecordSourceEnum RecordSource { get; set; }
 
     /// <summary>LA application date — business date from the submission, NOT server now.</summary>
@@ -133,7 +129,6 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     /// <summary>
     /// LPL.SubscriptionAmount — negative payroll subscription/contribution total at
     /// <see cref="ApplicationDate"/> (rolled up from the breakup).
-    /// Requirements: 3.13.7, 4.21.2, 4.21.4
     /// </summary>
     public decimal SubscriptionAmount { get; set; }
 
@@ -143,29 +138,29 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     public decimal AmountPayable { get; set; }
 
     /// <summary>
-    /// LPL.PerDaySalaryRate — decimal months snapshot (4.7.1).
+    /// LPL.PerDaySalaryRate — decimal months snapshot.
     /// Top-level mirror for list queries; equals the first slab's PerDaySalaryRate.
     /// </summary>
     public decimal PerDaySalaryRate { get; set; }
 
     /// <summary>
-    /// LPL.PerDaySalaryBasedOn — enum int snapshot (4.19.2).
+    /// LPL.PerDaySalaryBasedOn — enum int snapshot.
     /// Top-level mirror for list queries; equals the first slab's PerDaySalaryBasedOn.
     /// </summary>
     public int PerDaySalaryBasedOn { get; set; }
 
     /// <summary>
-    /// LPL.LeaveEncashmentDetails — StartRevision pattern (4.22.1).
+    /// LPL.LeaveEncashmentDetails — StartRevision pattern.
     /// AccrualBasedUseByCap, per-slab NoOfDays + breakup, and CarryForwardRevisions[].
     /// </summary>
     public LeaveEncashmentDetailsDto LeaveEncashmentDetails { get; set; } = null!;
 
-    // ── Release fields (4.13.3) ───────────────────────────────────────────────
+    // ── Release fields ───────────────────────────────────────────────────────
 
     /// <summary>
     /// Payment mode authored verbatim from the request. MUST be human-chosen —
     /// no auto-fill from CB.LeetEncashmentDto.PayMode or leave-type default payout
-    /// method (4.13.4).
+    /// method.
     /// </summary>
     public LPReleaseOptionEnum ReleaseOption { get; set; }
 
@@ -188,7 +183,6 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     /// <summary>
     /// Supporting documents from the originating service.
     /// Persisted per-row with Name, Size, Blob path, subType.
-    /// Requirements: 4.23.2
     /// </summary>
     public ICollection<FileAttachmentObject>? Attachments { get; set; }
 
@@ -214,7 +208,6 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     /// <summary>
     /// Earning type — Leave_Pay earning-type scope for this leave type's jurisdiction.
     /// Typed OrgRefObj snapshot (id-canonical + cached English short code).
-    /// Requirements: 4.21.2
     /// </summary>
     public OrgRefObj EarningType { get; set; } = new();
 
@@ -223,7 +216,7 @@ public class CreateLeaveEncashmentLedgerV1RequestDto
     /// 2-layer fetch via CBExtendedEarningTypeSimpleDto → Core LeavePayEarningSimpleDto chain.
     /// Exception-only per-type/per-name name bundles are carried on
     /// <see cref="EarningComponent"/>'s <c>OrgRefObj.Extras</c> when required.
-    /// Requirements: 4.21.1, 4.21.2 (full typed — no raw earning dictionary)
+    /// Full typed — no raw earning dictionary.
     /// </summary>
     public OrgRefObj EarningComponent { get; set; } = new();
 }

@@ -8,8 +8,6 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 /// V1 ingest response for creating a leave encashment ledger.
 /// Mirrors <see cref="AdditionalWorkingDays.CreateAdwLedgerV1ResponseDto"/> but without the
 /// ADW-specific <c>AdwLedgerSourceDto</c> (Leave Encashment has no upstream resumption).
-///
-/// Requirements: 4.1.5, 4.8.3
 /// </summary>
 public class CreateLeaveEncashmentLedgerV1ResponseDto
 {
@@ -82,7 +80,7 @@ public class CreateLeaveEncashmentLedgerV1ResponseDto
     // ── Idempotency signal ────────────────────────────────────────────────────
 
     /// <summary>
-    /// True when the submission returned an existing ledger via idempotency branch (Requirement 4.8.5).
+    /// True when the submission returned an existing ledger via idempotency branch.
     /// </summary>
     public bool IsIdempotentReplay { get; set; }
 

@@ -33,7 +33,6 @@ public class LeaveEncashmentComputeResponseDto
     /// Per-day payroll/social-insurance subscription (contribution) amount for the employee,
     /// resolved at the requested application date for the leave encashment earning component.
     /// 0 when there is no subscription configuration.
-    /// Requirements: 4.21.2, 4.21.4
     /// </summary>
     public decimal SubscriptionAmount { get; set; }
 }
@@ -68,7 +67,7 @@ public class LeaveEncashmentSlabDto
     public Guid PayMapId { get; set; }
     public DateTime SlabStartDate { get; set; }
     public DateTime SlabEndDate { get; set; }
-    // Requirements 4.22.1, 4.22.2, 4.22.4 — persistent breakdown fields
+    // Persistent breakdown fields
     public CalculationTypeEnum CalculationType { get; set; }
     public int PerDaySalaryBasedOn { get; set; }
     public decimal PerDaySalaryRate { get; set; }

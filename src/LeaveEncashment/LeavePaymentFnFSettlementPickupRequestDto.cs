@@ -6,8 +6,6 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 /// Request to bounce all DRAFTED AWD (BT=5) ledgers matching the supplied SettlementId
 /// back to COMPUTED, clearing pickup proof fields. Used at end-of-release flow when a
 /// settlement is being abandoned/failed and its AWD ledgers return to the Computed staging pool.
-///
-/// Requirements: 4.5.12
 /// </summary>
 public class LeavePaymentFnFSettlementPickupRequestDto {
 

@@ -6,7 +6,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 /// <summary>
 /// Per-ledger amount-paid pair. Replaces the primitive <c>IDictionary&lt;Guid,decimal&gt;</c>
 /// so the contract survives <c>contracts.*.conf.json</c> generation
-/// (Convention UC17.2-AC: "Wide payloads use flat typed params, NOT IDictionary").
+/// (wide payloads use flat typed params, not IDictionary).
 /// </summary>
 public class LedgerPaymentItem {
     /// <summary>
@@ -25,22 +25,20 @@ public class LedgerPaymentItem {
     /// BackJob reconciliation passes through the Finance team's original wording verbatim.</summary>
     public string PaymentMethod { get; set; } = null!;
 
-    /// <summary>Optional Finance.BankList Guid. Null = pre-Phase-7 unset.</summary>
+    /// <summary>Optional Finance.BankList Guid. Null = unset.</summary>
     public Guid? BankAccountId { get; set; }
 }
 
 /// <summary>
 /// Request to release all DRAFTED AWD (BT=5) ledgers matching the supplied SettlementId.
-/// Called by FnF BackJob during KRS-02 (Release / Payouts To Employees).
+/// Called by FnF BackJob during Release / Payouts To Employees.
 ///
-/// Contract shape: flat typed params per UC17.2-AC (parent ids + typed
+/// Contract shape: flat typed params (parent ids + typed
 /// <c>List&lt;T&gt;</c> item lists). The IDictionary&lt;Guid,decimal&gt;
-/// shape used in the original PRD-locked KRS-20 is non-codegen-safe under
+/// shape used originally is non-codegen-safe under
 /// <c>contracts.*.conf.json</c> — every payload field MUST be typed/List&lt;T&gt;.
 /// AWD-side contract parity with sister forum REL LEAVE_ENCASHMENT is preserved via the
 /// <see cref="LedgerPaymentItem"/> typed wrapper (mirrors <c>EarningItem</c> on REL).
-///
-/// Requirements: 4.5.12, UC17.2-AC
 /// </summary>
 public class LeavePaymentFnFSettlementReleaseRequestDto {
 

@@ -4,8 +4,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 
 /// <summary>
 /// Request to mark a Drafted AWD ledger as Disbursed during the BackJob payroll-release flow.
-/// Mirrors ReimbursementLedger flat-field release contract (no nested envelopes) per
-/// the Mirror-6-Rec LeaveEncashment convention: Ft3.
+/// Mirrors ReimbursementLedger flat-field release contract (no nested envelopes).
 /// </summary>
 public class LeavePaymentReleaseRequestDto
 {

@@ -8,7 +8,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 /// Typed <b>authoring shape</b>: the structural LeaveType summary persisted on the ledger as the
 /// authoritative leave-type context.
 ///
-/// <para><b>Two-layer Objects convention</b> (CANONICAL-EARNING-TEMPLATE.md "Two-layer Objects Convention"):
+/// <para><b>Two-layer Objects convention</b>:
 /// this is the wire-Dto authoring shape — it carries the descriptive name map ready for small display
 /// (<see cref="LeaveTypeName"/>) and ISO2 code for display. The structural snapshot persisted
 /// on LPL is <see cref="ZENVELIX.Common.Objects.Shared.OrgSummaryObj"/>; CompBenefits projects to it via Mapperly
@@ -44,7 +44,7 @@ public class LeaveTypeInfoDto
     /// Multilingual display name — English baked at persist so detail pages
     /// and reports can read the English form without a second lookup.
     /// Authoring-shape only: projected via Mapperly to <c>OrgSummaryObj.Name</c> before persistence.
-    /// English baked via asymmetric Norm(en-US) per Canonical-Pattern §4.7.6.3.
+    /// English baked via asymmetric Norm(en-US).
     /// </summary>
     public Dictionary<string, string> LeaveTypeName { get; set; } = [];
 

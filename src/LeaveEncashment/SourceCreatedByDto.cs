@@ -5,7 +5,7 @@ namespace ZENVELIX.CompBenefitsSvc.LeaveEncashment;
 
 /// <summary>
 /// Mirrors LeaveSvc's <c>CreatedByDto</c> — the actor who performed the action.
-/// Passed through V1 ingest unchanged per canonical §4.8.2.
+/// Passed through V1 ingest unchanged.
 /// </summary>
 public class SourceCreatedByDto
 {
