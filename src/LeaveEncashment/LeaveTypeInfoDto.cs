@@ -52,7 +52,7 @@ public class LeaveTypeInfoDto
     /// English short code. Used by the compensate-policy ShortCode resolution
     /// (credit-side vs debit-side LeaveType) carried by this Dto.
     /// </summary>
-    public string? LeaveTypeShortCode { get; set; } = null!;
+    public string? LeaveTypeShortCode { get; set; }
 
     /// <summary>
     /// Entitlement calculation category — drives how the leave accrues
